@@ -1,6 +1,5 @@
 namespace _20110407_WebServiceUse.PersonWebService {
     using System.ServiceModel;
-    
     public class Person {
         public string Personnr, Navn;
         public int Postnr;
